@@ -1,0 +1,9 @@
+namespace ElreNix.BimTreeCore.UI.ParametersSelection;
+
+public partial class AddRemoveItemsControlView
+{
+    public AddRemoveItemsControlView()
+    {
+        InitializeComponent();
+    }
+}

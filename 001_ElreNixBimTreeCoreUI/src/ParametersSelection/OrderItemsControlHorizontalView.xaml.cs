@@ -1,0 +1,9 @@
+namespace ElreNix.BimTreeCore.UI.ParametersSelection;
+
+public partial class OrderItemsControlHorizontalView
+{
+    public OrderItemsControlHorizontalView()
+    {
+        InitializeComponent();
+    }
+}
