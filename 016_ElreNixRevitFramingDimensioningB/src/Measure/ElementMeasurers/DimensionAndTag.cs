@@ -1,6 +1,4 @@
 using ElreNix.Geometry;
-using ElreNix.Revit.FramingDimensioning.BusinessLogic.Measure.DataExchange;
-using ElreNix.Revit.FramingDimensioning.BusinessLogic.Measure.Inputs;
 using Autodesk.Revit.DB;
 
 namespace ElreNix.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasurers;

@@ -1,0 +1,5 @@
+namespace ElreNix.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement
+{
+}

@@ -1,0 +1,5 @@
+namespace ElreNix.GeometryAnalyzer.Models;
+
+public class CutInfo
+{
+}

@@ -1,0 +1,6 @@
+namespace ElreNix.BimCore.Enums;
+
+public enum ParameterSource
+{
+    System
+}

@@ -1,0 +1,9 @@
+namespace ElreNix.Revit.RAS.Classes.Area
+{
+    public class RuleParameterSet
+    {
+        public RuleParameterSet()
+        {
+        }
+    }
+}

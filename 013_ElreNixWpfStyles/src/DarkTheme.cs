@@ -1,0 +1,6 @@
+namespace ElreNix.Wpf.Styles
+{
+    public class DarkTheme : IThemeResources
+    {
+    }
+}

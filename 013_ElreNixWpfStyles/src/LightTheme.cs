@@ -1,0 +1,6 @@
+namespace ElreNix.Wpf.Styles
+{
+    public class LightTheme : IThemeResources
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace ElreNix.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

@@ -1,0 +1,8 @@
+namespace ElreNix.Wpf.Extensions;
+
+/// <summary>
+/// Constructed by the Preloader only to load its assembly.
+/// </summary>
+public class WpfStylesPreload
+{
+}

@@ -1,0 +1,8 @@
+namespace ElreNix.Revit.FramingDimensioning.BusinessLogic.Measure.Enums
+{
+    public enum MeasurementCategory
+    {
+        Horizontal,
+        Sloped
+    }
+}
