@@ -99,7 +99,7 @@ public class Document
     private readonly Dictionary<ElementId, Element> _elements = [];
     public Document() => Create = new(this);
     public Creation.Document Create { get; }
-    public IEnumerable<Element> Elements => _elements.Values;
+    internal IEnumerable<Element> Elements => _elements.Values;
 
     /// <summary>The host's part: puts an element into the model with a new Id and UniqueId.</summary>
     public T Add<T>(T element) where T : Element
