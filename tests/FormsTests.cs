@@ -21,14 +21,14 @@ public class FormsTests
     [InlineData(false, Result.Cancelled)]
     public void VoidSpacingCommandReturnsTheDialogsAnswer(bool clickOk, Result expected)
     {
-        var clicked = false;
+        LoadSettingsForm? shown = null;
         using var timer = new Timer { Interval = 100 };
         timer.Tick += (_, _) =>
         {
             var form = Application.OpenForms.OfType<LoadSettingsForm>().FirstOrDefault();
-            if (form == null || clicked)
+            if (form == null || shown != null)
                 return;
-            clicked = true;
+            shown = form;
             ((Button)(clickOk ? form.AcceptButton : form.CancelButton)).PerformClick();
         };
         timer.Start();
@@ -39,7 +39,7 @@ public class FormsTests
         var result = command.Execute(new ExternalCommandData(new UIApplication(new UIDocument(model.Doc, model.ActiveView))),
             ref message, new ElementSet());
 
-        Assert.True(clicked);
+        Assert.True(shown?.IsDisposed);
         Assert.Equal(expected, result);
     }
 

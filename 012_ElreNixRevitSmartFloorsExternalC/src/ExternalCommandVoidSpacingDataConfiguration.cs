@@ -1,3 +1,4 @@
+using System;
 using ElreNix.Revit.SmartFloors.Forms;
 using Autodesk.Revit.Attributes;
 using Autodesk.Revit.DB;
@@ -19,12 +20,14 @@ namespace ElreNix.Revit.SmartFloors.ExternalCommands
             try
             {
                 // Only OK succeeds; any other dialog result cancels.
-                return new LoadSettingsForm().ShowDialog() == System.Windows.Forms.DialogResult.OK ? Result.Succeeded : Result.Cancelled;
+                using (var form = new LoadSettingsForm())
+                    return form.ShowDialog() == System.Windows.Forms.DialogResult.OK ? Result.Succeeded : Result.Cancelled;
             }
-            catch
+            catch (Exception ex)
             {
-                // Any exception is swallowed and reported as Cancelled; message stays unchanged.
-                return Result.Cancelled;
+                // A failure is reported as Failed, with its message for Revit to show.
+                message = ex.Message;
+                return Result.Failed;
             }
         }
     }

@@ -27,7 +27,7 @@ var uiDoc = new UIDocument(doc, view);
 var message = "";
 IExternalCommand command = new ExternalCommandVoidSpacingDataConfiguration();
 var result = command.Execute(new ExternalCommandData(new UIApplication(uiDoc)), ref message, new ElementSet());
-Console.WriteLine($"Void spacing data configuration: {result}");
+Console.WriteLine($"Void spacing data configuration: {result} {message}".TrimEnd());
 
 var measurer = new SingleElementMeasurerGeneric(new DocumentContainer(uiDoc),
     new ElementMeasureRule { DimensionType = dimensionType }, new DimensionTypesRepository(doc), view);
