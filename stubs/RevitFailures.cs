@@ -37,10 +37,9 @@ public class FailureMessageAccessor(FailureDefinitionId id, params FailureResolu
     public FailureDefinitionId GetFailureDefinitionId() => id;
 }
 
-public class FailuresAccessor(string transactionName, params FailureMessageAccessor[] messages)
+public class FailuresAccessor(params FailureMessageAccessor[] messages)
 {
     public IList<FailureMessageAccessor> GetFailureMessages() => messages;
-    public string GetTransactionName() => transactionName;
 
     public ICollection<FailureResolutionType> GetAttemptedResolutionTypes(FailureMessageAccessor message) =>
         message.AttemptedResolutionTypes;

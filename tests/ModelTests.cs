@@ -36,7 +36,7 @@ public class ModelTests
     {
         var other = new FailureDefinitionId(System.Guid.NewGuid());
         FailureProcessingResult Preprocess(FailureMessageAccessor message) =>
-            new CantReplaceWarningSwallower().PreprocessFailures(new FailuresAccessor("Replace", message));
+            new CantReplaceWarningSwallower().PreprocessFailures(new FailuresAccessor(message));
 
         Assert.Equal(FailureProcessingResult.ProceedWithRollBack,
             Preprocess(new FailureMessageAccessor(BuiltInFailures.FamilyFailures.CannotMakeTypeCB)));

@@ -18,8 +18,7 @@ namespace ElreNix.CommonControls.HelperClasses
 				var jsonString = Encoding.UTF8.GetString(jsonData);
 				try
 				{
-					var deserialized = JsonConvert.DeserializeObject<T>(jsonString);
-					return deserialized;
+					return JsonConvert.DeserializeObject<T>(jsonString);
 				}
 				catch(System.Exception)
 				{

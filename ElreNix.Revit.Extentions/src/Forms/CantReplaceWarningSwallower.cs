@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 
 using Autodesk.Revit.DB;
@@ -12,11 +11,7 @@ namespace ElreNix.Revit.Extentions.Forms
 
 		public FailureProcessingResult PreprocessFailures(FailuresAccessor failuresAccessor)
 		{
-			List<FailureResolutionType> tried = new List<FailureResolutionType>();
-			List<FailureMessageAccessor> failures = new List<FailureMessageAccessor>();
-
 			IList<FailureMessageAccessor> messages = failuresAccessor.GetFailureMessages();
-			String transactionName = failuresAccessor.GetTransactionName();
 
 			// The first message meeting either check decides the result; later ones are not
 			// examined.
