@@ -42,9 +42,9 @@ public partial class SimpleSelectItemsMainWindow
     }
 
 
-    public void CloseView(bool b)
+    public void CloseView(bool dialogResult)
     {
-        DialogResult = b;
+        DialogResult = dialogResult;
         ((ViewModelBase)DataContext).Close -= CloseView;
         Close();
     }

@@ -41,9 +41,9 @@ public partial class SelectParametersMainView
     }
 
 
-    public void CloseView(bool b)
+    public void CloseView(bool dialogResult)
     {
-        DialogResult = b;
+        DialogResult = dialogResult;
         ((ViewModelBase) DataContext).Close -= CloseView;
         Close();
     }

@@ -13,15 +13,15 @@ namespace ElreNix.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasure
 /// </summary>
 public class SingleElementMeasurerGeneric : IElementMeasurer<Element>
 {
-    private DocumentContainer _docH;
+    private DocumentContainer _documentContainer;
     private ElementMeasureRule _measurementRule;
     private DimensionTypesRepository _dimensionTypeProvider;
     private View _view;
 
-    public SingleElementMeasurerGeneric(DocumentContainer docH, ElementMeasureRule rule,
+    public SingleElementMeasurerGeneric(DocumentContainer documentContainer, ElementMeasureRule rule,
         DimensionTypesRepository dimensionTypeProvider, View view)
     {
-        _docH = docH;
+        _documentContainer = documentContainer;
         _measurementRule = rule;
         _dimensionTypeProvider = dimensionTypeProvider;
         _view = view;
@@ -45,11 +45,11 @@ public class SingleElementMeasurerGeneric : IElementMeasurer<Element>
             // built from the document alone.
             if (_view is object)
             {
-                measurer = new ElementMeasurerGeneric(_docH.UiDoc, new QuickProvider<View>(_view));
+                measurer = new ElementMeasurerGeneric(_documentContainer.UiDoc, new QuickProvider<View>(_view));
             }
             else
             {
-                measurer = new ElementMeasurerGeneric(_docH.UiDoc);
+                measurer = new ElementMeasurerGeneric(_documentContainer.UiDoc);
             }
             // The dimension type must be set on the dimensioner before measuring so new dimensions
             // use the rule's style.
