@@ -21,7 +21,7 @@ public class FormsTests
     [InlineData(false, Result.Cancelled)]
     public void VoidSpacingCommandReturnsTheDialogsAnswer(bool clickOk, Result expected)
     {
-        LoadSettingsForm? shown = null;
+        LoadSettingsForm shown = null;
         using var timer = new Timer { Interval = 100 };
         timer.Tick += (_, _) =>
         {
